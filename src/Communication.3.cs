@@ -459,13 +459,12 @@ namespace Com.Cyvenex.H1.Communication {
     public CSExpeditionEmploy() {}
     
     /// <summary>
-    /// employPId is declared as an int here, while PId elsewhere is a long. The varint encoding
-    /// lets a value fit either type only while it stays inside int range.
+    /// employPId is a long, like PId elsewhere, so an id above int range is sent whole.
     /// </summary>
-    private int _employPId = default(int);
+    private long _employPId = default(long);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"employPId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(int))]
-    public int employPId {
+    [global::System.ComponentModel.DefaultValue(default(long))]
+    public long employPId {
       get { return _employPId; }
       set { _employPId = value; }
     }

@@ -36,6 +36,16 @@ public class ContractRoundTripTests
         Assert.Equal(unknown, Encode(Decode(type, unknown)));
     }
 
+    // A hire request names the owner that EmployInfo gave the client, and player ids are longs.
+    [Fact]
+    public void Employ_request_keeps_the_owner_id_from_EmployInfo()
+    {
+        var info = new EmployInfo { PId = 3_000_000_001, heroId = 7 };
+        var sent = new CSExpeditionEmploy { employPId = info.PId, employHeroId = info.heroId };
+        var read = (CSExpeditionEmploy)Decode(typeof(CSExpeditionEmploy), Encode(sent));
+        Assert.Equal(info.PId, read.employPId);
+    }
+
     static byte[] Encode(object value)
     {
         var stream = new MemoryStream();
