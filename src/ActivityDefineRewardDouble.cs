@@ -16,32 +16,32 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// ///<summary>活动奖励翻倍Id</summary>
         /// </summary>
-        private int _ADRDId = ((int)(0));
+        private int _ADRDId = 0;
         
         /// <summary>
         /// ///<summary>活动定义Id</summary>
         /// </summary>
-        private int _ADId = ((int)(0));
+        private int _ADId = 0;
         
         /// <summary>
         /// ///<summary>类别Id</summary>
         /// </summary>
-        private int _ClassId = ((int)(0));
+        private int _ClassId = 0;
         
         /// <summary>
         /// ///<summary>对象Id</summary>
         /// </summary>
-        private int _ObjId = ((int)(0));
+        private int _ObjId = 0;
         
         /// <summary>
         /// ///<summary>物品Id</summary>
         /// </summary>
-        private int _PropId = ((int)(0));
+        private int _PropId = 0;
         
         /// <summary>
         /// ///<summary>翻倍次数</summary>
         /// </summary>
-        private int _DoubleNum = ((int)(0));
+        private int _DoubleNum = 0;
         
         /// <summary>
         /// Starts as "" to match its DefaultValue. A message that omits field 7 then reads back as
@@ -58,7 +58,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动奖励翻倍Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ADRDId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ADRDId
         {
             // Every field here is optional. A value equal to its DefaultValue (0) is not written,
@@ -71,7 +71,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动定义Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ADId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ADId
         {
             get { return _ADId; }
@@ -81,7 +81,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>类别Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"ClassId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ClassId
         {
             get { return _ClassId; }
@@ -91,7 +91,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>对象Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name=@"ObjId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ObjId
         {
             get { return _ObjId; }
@@ -101,7 +101,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>物品Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired=false, Name=@"PropId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int PropId
         {
             get { return _PropId; }
@@ -111,7 +111,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>翻倍次数</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired=false, Name=@"DoubleNum", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int DoubleNum
         {
             // TwosComplement writes a plain varint. A count of 1 takes one byte and 300 takes two,

@@ -15,17 +15,17 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// ///<summary>活动商品打折Id</summary>
         /// </summary>
-        private int _ADSId = ((int)(0));
+        private int _ADSId = 0;
         
         /// <summary>
         /// ///<summary>活动定义Id</summary>
         /// </summary>
-        private int _ADId = ((int)(0));
+        private int _ADId = 0;
         
         /// <summary>
         /// ///<summary>打折率</summary>
         /// </summary>
-        private float _SaleNum = ((float)(0));
+        private float _SaleNum = 0F;
         
         /// <summary>
         /// Initial "" matches DefaultValue(""), so an absent Version reads as empty rather than
@@ -41,7 +41,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动商品打折Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ADSId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ADSId
         {
             get { return _ADSId; }
@@ -51,7 +51,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动定义Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ADId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ADId
         {
             get { return _ADId; }
@@ -61,7 +61,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>打折率</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"SaleNum", DataFormat=global::ProtoBuf.DataFormat.FixedSize)]
-        [global::System.ComponentModel.DefaultValueAttribute(((float)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0F)]
         public float SaleNum
         {
             // Zero is the default and is not sent, so a missing rate and a rate of 0 cannot be

@@ -15,17 +15,17 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// ///<summary>活动商店额外刷新Id</summary>
         /// </summary>
-        private int _ADSERId = ((int)(0));
+        private int _ADSERId = 0;
         
         /// <summary>
         /// ///<summary>活动定义Id</summary>
         /// </summary>
-        private int _ADId = ((int)(0));
+        private int _ADId = 0;
         
         /// <summary>
         /// ///<summary>额外次数</summary>
         /// </summary>
-        private int _ReTime = ((int)(0));
+        private int _ReTime = 0;
         
         /// <summary>
         /// Must stay equal to the DefaultValue so that omitted and default values decode
@@ -42,7 +42,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动商店额外刷新Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ADSERId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ADSERId
         {
             get { return _ADSERId; }
@@ -53,7 +53,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动定义Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ADId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ADId
         {
             get { return _ADId; }
@@ -64,7 +64,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>额外次数</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"ReTime", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ReTime
         {
             // A value of 0 is not serialized, so the reader sees the field initializer 0 either

@@ -15,37 +15,37 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// ///<summary>活动商店商品打折Id</summary>
         /// </summary>
-        private int _ADSSId = ((int)(0));
+        private int _ADSSId = 0;
         
         /// <summary>
         /// ///<summary>活动定义Id</summary>
         /// </summary>
-        private int _ADId = ((int)(0));
+        private int _ADId = 0;
         
         /// <summary>
         /// ///<summary>商店类型Id</summary>
         /// </summary>
-        private int _GTId = ((int)(0));
+        private int _GTId = 0;
         
         /// <summary>
         /// ///<summary>商店物品Id</summary>
         /// </summary>
-        private int _GQId = ((int)(0));
+        private int _GQId = 0;
         
         /// <summary>
         /// ///<summary>物品Id</summary>
         /// </summary>
-        private int _GoodsId = ((int)(0));
+        private int _GoodsId = 0;
         
         /// <summary>
         /// ///<summary>折扣货币类型Id</summary>
         /// </summary>
-        private int _CostType = ((int)(0));
+        private int _CostType = 0;
         
         /// <summary>
         /// ///<summary>折扣</summary>
         /// </summary>
-        private float _SaleNum = ((float)(0));
+        private float _SaleNum = 0F;
         
         /// <summary>
         /// Initial "" must match DefaultValue("") so that an unset and an omitted Version behave
@@ -62,7 +62,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动商店商品打折Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ADSSId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ADSSId
         {
             get { return _ADSSId; }
@@ -73,7 +73,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动定义Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ADId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ADId
         {
             get { return _ADId; }
@@ -84,7 +84,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>商店类型Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"GTId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int GTId
         {
             // Integer ids use varint encoding. Small positive ids are one or two bytes, and a
@@ -97,7 +97,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>商店物品Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name=@"GQId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int GQId
         {
             get { return _GQId; }
@@ -108,7 +108,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>物品Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired=false, Name=@"GoodsId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int GoodsId
         {
             get { return _GoodsId; }
@@ -119,7 +119,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>折扣货币类型Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired=false, Name=@"CostType", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int CostType
         {
             // The default 0 is not written. A reader cannot distinguish an unset currency type
@@ -132,7 +132,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>折扣</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired=false, Name=@"SaleNum", DataFormat=global::ProtoBuf.DataFormat.FixedSize)]
-        [global::System.ComponentModel.DefaultValueAttribute(((float)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0F)]
         public float SaleNum
         {
             get { return _SaleNum; }

@@ -14,22 +14,22 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// ///<summary>活动目标Id</summary>
         /// </summary>
-        private int _ADTId = ((int)(0));
+        private int _ADTId = 0;
         
         /// <summary>
         /// ///<summary>活动定义Id</summary>
         /// </summary>
-        private int _ADId = ((int)(0));
+        private int _ADId = 0;
         
         /// <summary>
         /// ///<summary>目标最小值</summary>
         /// </summary>
-        private int _TargetMinNum = ((int)(0));
+        private int _TargetMinNum = 0;
         
         /// <summary>
         /// ///<summary>目标最大值</summary>
         /// </summary>
-        private int _TargetMaxNum = ((int)(0));
+        private int _TargetMaxNum = 0;
         
         /// <summary>
         /// "" matches DefaultValue, so absent and empty Version read the same.
@@ -45,7 +45,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动目标Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ADTId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ADTId
         {
             get { return _ADTId; }
@@ -56,7 +56,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动定义Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ADId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ADId
         {
             get { return _ADId; }
@@ -67,7 +67,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>目标最小值</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"TargetMinNum", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int TargetMinNum
         {
             // Nothing here enforces TargetMinNum <= TargetMaxNum. Both are stored as given,
@@ -80,7 +80,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>目标最大值</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name=@"TargetMaxNum", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int TargetMaxNum
         {
             // 0 is the default and is omitted on write, so a max of 0 is indistinguishable from

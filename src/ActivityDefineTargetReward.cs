@@ -15,27 +15,27 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// ///<summary>活动定义奖励Id</summary>
         /// </summary>
-        private int _ADTRId = ((int)(0));
+        private int _ADTRId = 0;
         
         /// <summary>
         /// ///<summary>活动定义目标Id</summary>
         /// </summary>
-        private int _ADTId = ((int)(0));
+        private int _ADTId = 0;
         
         /// <summary>
         /// ///<summary>奖励类别Id</summary>
         /// </summary>
-        private int _RewardClassId = ((int)(0));
+        private int _RewardClassId = 0;
         
         /// <summary>
         /// ///<summary>奖励对象Id</summary>
         /// </summary>
-        private int _RewardObjId = ((int)(0));
+        private int _RewardObjId = 0;
         
         /// <summary>
         /// ///<summary>奖励物品Id</summary>
         /// </summary>
-        private int _RewardPropId = ((int)(0));
+        private int _RewardPropId = 0;
         
         /// <summary>
         /// ///<summary>奖励值类型</summary>
@@ -45,7 +45,7 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// ///<summary>奖励值</summary>
         /// </summary>
-        private float _RewardValNum = ((float)(0));
+        private float _RewardValNum = 0F;
         
         /// <summary>
         /// Initial value equals DefaultValue(""), keeping omitted and default reads consistent.
@@ -60,7 +60,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动定义奖励Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ADTRId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ADTRId
         {
             get { return _ADTRId; }
@@ -70,7 +70,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动定义目标Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ADTId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ADTId
         {
             // Link to the target's ADTId. A value of 0 is not sent, so a record with no link reads
@@ -82,7 +82,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>奖励类别Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"RewardClassId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int RewardClassId
         {
             get { return _RewardClassId; }
@@ -92,7 +92,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>奖励对象Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name=@"RewardObjId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int RewardObjId
         {
             get { return _RewardObjId; }
@@ -102,7 +102,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>奖励物品Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired=false, Name=@"RewardPropId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int RewardPropId
         {
             get { return _RewardPropId; }
@@ -122,7 +122,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>奖励值</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired=false, Name=@"RewardValNum", DataFormat=global::ProtoBuf.DataFormat.FixedSize)]
-        [global::System.ComponentModel.DefaultValueAttribute(((float)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0F)]
         public float RewardValNum
         {
             get { return _RewardValNum; }

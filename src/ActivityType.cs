@@ -14,7 +14,7 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// ///<summary>活动类型Id</summary>
         /// </summary>
-        private int _ATId = ((int)(0));
+        private int _ATId = 0;
         
         /// <summary>
         /// ///<summary>活动类型名称</summary>
@@ -40,7 +40,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动类型Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ATId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ATId
         {
             get { return _ATId; }

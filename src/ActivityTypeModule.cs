@@ -14,17 +14,17 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// ///<summary>活动类型玩法模块关系Id</summary>
         /// </summary>
-        private int _ATMId = ((int)(0));
+        private int _ATMId = 0;
         
         /// <summary>
         /// ///<summary>所属模块Id</summary>
         /// </summary>
-        private int _MId = ((int)(0));
+        private int _MId = 0;
         
         /// <summary>
         /// ///<summary>玩法类型Id</summary>
         /// </summary>
-        private int _ATId = ((int)(0));
+        private int _ATId = 0;
         
         /// <summary>
         /// Must equal the DefaultValue so that absent and default decode identically.
@@ -40,7 +40,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动类型玩法模块关系Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ATMId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ATMId
         {
             get { return _ATMId; }
@@ -51,7 +51,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>所属模块Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"MId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int MId
         {
             get { return _MId; }
@@ -62,7 +62,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>玩法类型Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"ATId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ATId
         {
             // ATId matches ActivityType.ATId. 0 is the default and is left off the wire.

@@ -14,12 +14,12 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// ///<summary>活动类型界面关系Id</summary>
         /// </summary>
-        private int _ATVId = ((int)(0));
+        private int _ATVId = 0;
         
         /// <summary>
         /// ///<summary>玩法类型Id</summary>
         /// </summary>
-        private int _ATId = ((int)(0));
+        private int _ATId = 0;
         
         /// <summary>
         /// ///<summary>界面地址</summary>
@@ -40,7 +40,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动类型界面关系Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ATVId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ATVId
         {
             get { return _ATVId; }
@@ -51,7 +51,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>玩法类型Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ATId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ATId
         {
             get { return _ATId; }

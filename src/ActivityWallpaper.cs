@@ -14,7 +14,7 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// ///<summary>活动壁纸配置Id</summary>
         /// </summary>
-        private int _AWId = ((int)(0));
+        private int _AWId = 0;
         
         /// <summary>
         /// ///<summary>名称</summary>
@@ -45,7 +45,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动壁纸配置Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"AWId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int AWId
         {
             get { return _AWId; }

@@ -21,7 +21,7 @@ namespace Com.Cyvenex.H1.Communication
 		/// <summary>
 		/// Both ids are left off the wire when zero, so a zero id reads the same as one never set.
 		/// </summary>
-		private int _channelId = (int)0;
+		private int _channelId = 0;
 		[ProtoMember(1, IsRequired = false, Name=@"channelId", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int channelId
@@ -29,7 +29,7 @@ namespace Com.Cyvenex.H1.Communication
 			get { return _channelId; }
 			set { _channelId = value; }
 		}
-		private int _platformId = (int)0;
+		private int _platformId = 0;
 		[ProtoMember(2, IsRequired = false, Name=@"platformId", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int platformId

@@ -37,7 +37,7 @@ namespace Com.Cyvenex.H1.Communication
         {
             get { return _heroIds; }
 		}
-		private int _mnum = (int)0;
+		private int _mnum = 0;
 		[ProtoMember(3, IsRequired = false, Name=@"mnum", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int mnum

@@ -22,7 +22,7 @@ namespace Com.Cyvenex.H1.Communication
 		/// Both ints are left off the wire when zero, so a zero type or num reads the same as one
 		/// never set.
 		/// </summary>
-		private int _type = (int)0;
+		private int _type = 0;
 		[ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int type
@@ -30,7 +30,7 @@ namespace Com.Cyvenex.H1.Communication
 			get { return _type; }
 			set { _type = value; }
 		}
-		private int _num = (int)0;
+		private int _num = 0;
 		[ProtoMember(2, IsRequired = false, Name=@"num", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int num

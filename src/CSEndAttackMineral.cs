@@ -20,7 +20,7 @@ namespace Com.Cyvenex.H1.Communication
 		
 		public CSEndAttackMineral() {}
 		
-		private int _mnum = (int)0;
+		private int _mnum = 0;
 		/// <summary>
 		/// Field numbers, not property names, identify values on the wire; renumbering breaks every
 		/// peer built against the current numbers.

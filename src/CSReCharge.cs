@@ -22,7 +22,7 @@ namespace Com.Cyvenex.H1.Communication
 		/// Both ints are left off the wire when zero, so a zero amount or platform id reads the
 		/// same as one never set.
 		/// </summary>
-		private int _rechargeNum = (int)0;
+		private int _rechargeNum = 0;
 		[ProtoMember(1, IsRequired = false, Name=@"rechargeNum", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int rechargeNum
@@ -30,7 +30,7 @@ namespace Com.Cyvenex.H1.Communication
 			get { return _rechargeNum; }
 			set { _rechargeNum = value; }
 		}
-		private int _platformId = (int)0;
+		private int _platformId = 0;
 		[ProtoMember(2, IsRequired = false, Name=@"platformId", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int platformId

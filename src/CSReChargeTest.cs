@@ -21,7 +21,7 @@ namespace Com.Cyvenex.H1.Communication
 		/// <summary>
 		/// A zero amount equals the default and is not sent, so the receiver sees no field.
 		/// </summary>
-		private int _rechargeNum = (int)0;
+		private int _rechargeNum = 0;
 		[ProtoMember(1, IsRequired = false, Name=@"rechargeNum", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int rechargeNum

@@ -217,12 +217,12 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// This is a nested message that defaults to null. A null value is not serialized, and an
         /// absent field leaves it null, so readers must check it before using it.
-        /// DefaultValue((string)null) only marks null as the default; the string cast has no effect
+        /// DefaultValue(null) only marks null as the default; it has no effect
         /// on the member type.
         /// </summary>
         private InstShopItem _instShopItem = null;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"instShopItem", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue((string)null)]
+        [global::System.ComponentModel.DefaultValue(null)]
         public InstShopItem instShopItem
         {
             get { return _instShopItem; }
@@ -282,7 +282,7 @@ namespace Com.Cyvenex.H1.Communication
         /// </summary>
         private ActivityDefine _activityDefine = null;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"activityDefine", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue((string)null)]
+        [global::System.ComponentModel.DefaultValue(null)]
         public ActivityDefine activityDefine
         {
             get { return _activityDefine; }

@@ -19,11 +19,11 @@ namespace Com.Cyvenex.H1.Communication
 		/// Each field starts at its DefaultValue, and protobuf-net omits a non-required field equal
 		/// to that value, so an unset field and an explicit 0 or "" look the same on the wire.
 		/// </summary>
-		private int _PSId = (int)0;
-		private int _ZoneId = (int)0;
-		private long _PId = (long)0L;
-		private long _StartTime = (long)0L;
-		private long _EndTime = (long)0L;
+		private int _PSId = 0;
+		private int _ZoneId = 0;
+		private long _PId = 0L;
+		private long _StartTime = 0L;
+		private long _EndTime = 0L;
 		private string _Version = "";
 		public PlatformShutup()
 		{
@@ -145,7 +145,7 @@ namespace Com.Cyvenex.H1.Communication
 	public class PlatformWeChatActivateCode : ProtoBuf.IExtensible
 	{
 		private ProtoBuf.IExtension extensionObject;
-		private long _WACId = (long)0L;
+		private long _WACId = 0L;
 		private string _OpenId = "";
 		private string _Version = "";
 		public PlatformWeChatActivateCode()
@@ -260,7 +260,7 @@ namespace Com.Cyvenex.H1.Communication
 	public class CSAskZoneList : ProtoBuf.IExtensible
 	{
 		private ProtoBuf.IExtension extensionObject;
-		private int _platformId = (int)0;
+		private int _platformId = 0;
 		public CSAskZoneList()
 		{
 		}
@@ -429,7 +429,7 @@ namespace Com.Cyvenex.H1.Communication
 	
 	
 	/// <summary>
-	/// Registration reply. accountInfo is a nested message. DefaultValue((string)null) marks null
+	/// Registration reply. accountInfo is a nested message. DefaultValue(null) marks null
 	/// as the default, so a null account is simply not written, and the reader keeps null.
 	/// </summary>
 	[ProtoBuf.ProtoContractAttribute(Name="SCRegister")]
@@ -445,7 +445,7 @@ namespace Com.Cyvenex.H1.Communication
 		
 
 		[ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name="accountInfo", DataFormat=ProtoBuf.DataFormat.Default)]
-		[System.ComponentModel.DefaultValue((string)null)]
+		[System.ComponentModel.DefaultValue(null)]
 		public Com.Cyvenex.H1.Communication.PlatformAccount accountInfo
 		{
 			get
@@ -560,7 +560,7 @@ namespace Com.Cyvenex.H1.Communication
 		}
 		
 
-		[System.ComponentModel.DefaultValue((string)null)]
+		[System.ComponentModel.DefaultValue(null)]
 		[ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name="accountInfo", DataFormat=ProtoBuf.DataFormat.Default)]
 		public Com.Cyvenex.H1.Communication.PlatformAccount accountInfo
 		{
@@ -604,15 +604,15 @@ namespace Com.Cyvenex.H1.Communication
 	{
 		private ProtoBuf.IExtension extensionObject;
 		private string _deviceKey = "";
-		private long _platformUserId = (long)0L;
+		private long _platformUserId = 0L;
 		private string _accountKey = "";
-		private int _platformId = (int)0;
+		private int _platformId = 0;
 		private string _platformLoginStr = "";
-		private int _zoneId = (int)0;
-		private int _PCId = (int)0;
-		private int _channelId = (int)0;
+		private int _zoneId = 0;
+		private int _PCId = 0;
+		private int _channelId = 0;
 		private string _versionNum = "";
-		private int _isMoMoVistor = (int)0;
+		private int _isMoMoVistor = 0;
 		public CSBeginGame()
 		{
 		}
@@ -798,7 +798,7 @@ namespace Com.Cyvenex.H1.Communication
 		private readonly System.Collections.Generic.List<Com.Cyvenex.H1.Communication.InstPlayerCopy> _playerCopys = new System.Collections.Generic.List<Com.Cyvenex.H1.Communication.InstPlayerCopy>();
 		private readonly System.Collections.Generic.List<Com.Cyvenex.H1.Communication.InstPlayerMailbox> _playerMailboxs = new System.Collections.Generic.List<Com.Cyvenex.H1.Communication.InstPlayerMailbox>();
 		private readonly System.Collections.Generic.List<Com.Cyvenex.H1.Communication.InstPlayerMailAccessory> _playerMailAccessorys = new System.Collections.Generic.List<Com.Cyvenex.H1.Communication.InstPlayerMailAccessory>();
-		private long _serverTime = (long)0L;
+		private long _serverTime = 0L;
 		private readonly System.Collections.Generic.List<Com.Cyvenex.H1.Communication.InstPlayerExtendsProp> _playerExtendsProps = new System.Collections.Generic.List<Com.Cyvenex.H1.Communication.InstPlayerExtendsProp>();
 		private readonly System.Collections.Generic.List<Com.Cyvenex.H1.Communication.InstGameConfig> _instGameConfigs = new System.Collections.Generic.List<Com.Cyvenex.H1.Communication.InstGameConfig>();
 		private readonly System.Collections.Generic.List<Com.Cyvenex.H1.Communication.DictSignInReward> _rewardItem = new System.Collections.Generic.List<Com.Cyvenex.H1.Communication.DictSignInReward>();
@@ -809,7 +809,7 @@ namespace Com.Cyvenex.H1.Communication
 		private string _specialShopStr = "";
 		private string _playerLoginKey = "";
 		private string _urlPath = "";
-		private int _autoFightLimit = (int)0;
+		private int _autoFightLimit = 0;
 		private string _chatUrl = "";
 		private string _codeNum = "";
 		public SCBeginGame()
@@ -821,7 +821,7 @@ namespace Com.Cyvenex.H1.Communication
 		/// Tags for fields 1 to 15 fit in one byte; from field 16 (rewardItem) onward each tag
 		/// takes two bytes. Frequently repeated data is therefore cheaper in the low numbers.
 		/// </summary>
-		[System.ComponentModel.DefaultValue((string)null)]
+		[System.ComponentModel.DefaultValue(null)]
 		[ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name="playerBaseInfo", DataFormat=ProtoBuf.DataFormat.Default)]
 		public Com.Cyvenex.H1.Communication.InstPlayer playerBaseInfo
 		{
@@ -835,7 +835,7 @@ namespace Com.Cyvenex.H1.Communication
 			}
 		}
 
-		[System.ComponentModel.DefaultValue((string)null)]
+		[System.ComponentModel.DefaultValue(null)]
 		[ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name="playerEconomy", DataFormat=ProtoBuf.DataFormat.Default)]
 		public Com.Cyvenex.H1.Communication.InstPlayerEconomy playerEconomy
 		{
@@ -872,7 +872,7 @@ namespace Com.Cyvenex.H1.Communication
 			}
 		}
 
-		[System.ComponentModel.DefaultValue((string)null)]
+		[System.ComponentModel.DefaultValue(null)]
 		[ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name="playerVIP", DataFormat=ProtoBuf.DataFormat.Default)]
 		public Com.Cyvenex.H1.Communication.InstPlayerVIP playerVIP
 		{
@@ -1007,7 +1007,7 @@ namespace Com.Cyvenex.H1.Communication
 			}
 		}
 
-		[System.ComponentModel.DefaultValue((string)null)]
+		[System.ComponentModel.DefaultValue(null)]
 		[ProtoBuf.ProtoMemberAttribute(18, IsRequired = false, Name="guide", DataFormat=ProtoBuf.DataFormat.Default)]
 		public Com.Cyvenex.H1.Communication.InstPlayerUserGuide guide
 		{
@@ -1036,7 +1036,7 @@ namespace Com.Cyvenex.H1.Communication
 		}
 
 		[ProtoBuf.ProtoMemberAttribute(20, IsRequired = false, Name="union", DataFormat=ProtoBuf.DataFormat.Default)]
-		[System.ComponentModel.DefaultValue((string)null)]
+		[System.ComponentModel.DefaultValue(null)]
 		public Com.Cyvenex.H1.Communication.UnionInfo union
 		{
 			get
@@ -1151,7 +1151,7 @@ namespace Com.Cyvenex.H1.Communication
 	public class CSCheckSDK : ProtoBuf.IExtensible
 	{
 		private ProtoBuf.IExtension extensionObject;
-		private int _platformId = (int)0;
+		private int _platformId = 0;
 		private string _platformLoginStr = "";
 		private string _deviceKey = "";
 		public CSCheckSDK()
@@ -1216,7 +1216,7 @@ namespace Com.Cyvenex.H1.Communication
 	{
 		private ProtoBuf.IExtension extensionObject;
 		private string _token = "";
-		private long _platformUserId = (long)0L;
+		private long _platformUserId = 0L;
 		private string _loginmd5 = "";
 		private string _isNewAccount = "";
 		public SCCheckSDK()

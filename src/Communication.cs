@@ -12,13 +12,13 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// hold that default. A receiver therefore cannot tell an explicit 0 or "" from a field that
     /// was never set.
     /// </summary>
-    private int _attackHPId = (int)0;
+    private int _attackHPId = 0;
     /// <summary>
     /// TwosComplement writes a plain varint. A negative int costs ten bytes here, so zigzag
     /// encoding would suit negatives better, but changing the format changes the wire contract.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"attackHPId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int attackHPId
     {
       get { return _attackHPId; }
@@ -32,17 +32,17 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
       get { return _attackNickName; }
       set { _attackNickName = value; }
     }
-    private int _attackPLId = (int)0;
+    private int _attackPLId = 0;
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"attackPLId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int attackPLId
     {
       get { return _attackPLId; }
       set { _attackPLId = value; }
     }
-    private int _defenceHPId = (int)0;
+    private int _defenceHPId = 0;
     [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"defenceHPId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int defenceHPId
     {
       get { return _defenceHPId; }
@@ -56,9 +56,9 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
       get { return _defenceNickName; }
       set { _defenceNickName = value; }
     }
-    private int _defencePLId = (int)0;
+    private int _defencePLId = 0;
     [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"defencePLId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int defencePLId
     {
       get { return _defencePLId; }
@@ -90,9 +90,9 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// Carried as an int, not a bool. Its values are whatever the sender writes, and 0 is not
     /// transmitted.
     /// </summary>
-    private int _isAttackWin = (int)0;
+    private int _isAttackWin = 0;
     [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"isAttackWin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int isAttackWin
     {
       get { return _isAttackWin; }
@@ -117,25 +117,25 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// be int. The same name does not promise the same width across messages.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
-    private int _chatType = (int)0;
+    private int _chatType = 0;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"chatType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int chatType
     {
       get { return _chatType; }
       set { _chatType = value; }
     }
-    private int _contentType = (int)0;
+    private int _contentType = 0;
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"contentType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int contentType
     {
       get { return _contentType; }
       set { _contentType = value; }
     }
-    private long _targetPid = (long)0;
+    private long _targetPid = 0L;
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"targetPid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long targetPid
     {
       get { return _targetPid; }
@@ -153,9 +153,9 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// Declared long, whereas attackPLId and defencePLId in ChatArenaInfo are int. Varint encoding
     /// lets the two widths read each other's values, as long as a value fits in an int.
     /// </summary>
-    private long _targetPLId = (long)0;
+    private long _targetPLId = 0L;
     [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"targetPLId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long targetPLId
     {
       get { return _targetPLId; }
@@ -177,25 +177,25 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
       get { return _chatContent; }
       set { _chatContent = value; }
     }
-    private int _targetHPId = (int)0;
+    private int _targetHPId = 0;
     [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"targetHPId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int targetHPId
     {
       get { return _targetHPId; }
       set { _targetHPId = value; }
     }
-    private long _parId = (long)0;
+    private long _parId = 0L;
     [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"parId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long parId
     {
       get { return _parId; }
       set { _parId = value; }
     }
-    private long _pmId = (long)0;
+    private long _pmId = 0L;
     [global::ProtoBuf.ProtoMemberAttribute(10, IsRequired = false, Name=@"pmId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long pmId
     {
       get { return _pmId; }
@@ -204,9 +204,9 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// <summary>
     /// Part of the message body like any other field. It is left off the wire while it is 0.
     /// </summary>
-    private int _mSeq = (int)0;
+    private int _mSeq = 0;
     [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"mSeq", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int mSeq
     {
       get { return _mSeq; }
@@ -226,9 +226,9 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// may be absent.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
-    private long _sendPid = (long)0;
+    private long _sendPid = 0L;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"sendPid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long sendPid
     {
       get { return _sendPid; }
@@ -242,17 +242,17 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
       get { return _sendNickName; }
       set { _sendNickName = value; }
     }
-    private int _sendHPId = (int)0;
+    private int _sendHPId = 0;
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"sendHPId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int sendHPId
     {
       get { return _sendHPId; }
       set { _sendHPId = value; }
     }
-    private long _sendPLId = (long)0;
+    private long _sendPLId = 0L;
     [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"sendPLId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long sendPLId
     {
       get { return _sendPLId; }
@@ -262,9 +262,9 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// A long with default 0. A missing time reads back as 0, so any code that formats it must cope
     /// with 0.
     /// </summary>
-    private long _sendTime = (long)0;
+    private long _sendTime = 0L;
     [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"sendTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long sendTime
     {
       get { return _sendTime; }
@@ -307,25 +307,25 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// including the round, rank and group.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
-    private int _type = (int)0;
+    private int _type = 0;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int type
     {
       get { return _type; }
       set { _type = value; }
     }
-    private int _flag = (int)0;
+    private int _flag = 0;
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"flag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int flag
     {
       get { return _flag; }
       set { _flag = value; }
     }
-    private int _joinFlag = (int)0;
+    private int _joinFlag = 0;
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"joinFlag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int joinFlag
     {
       get { return _joinFlag; }
@@ -335,25 +335,25 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// The two times travel as longs in whatever unit the sender uses. Both are omitted when they
     /// are 0.
     /// </summary>
-    private long _nowTime = (long)0;
+    private long _nowTime = 0L;
     [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"nowTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long nowTime
     {
       get { return _nowTime; }
       set { _nowTime = value; }
     }
-    private long _endTime = (long)0;
+    private long _endTime = 0L;
     [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long endTime
     {
       get { return _endTime; }
       set { _endTime = value; }
     }
-    private int _curRound = (int)0;
+    private int _curRound = 0;
     [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"curRound", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int curRound
     {
       get { return _curRound; }
@@ -362,33 +362,33 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// <summary>
     /// Because 0 is never sent, a rank of 0 and "no previous rank" look the same to the receiver.
     /// </summary>
-    private int _lastRank = (int)0;
+    private int _lastRank = 0;
     [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, Name=@"lastRank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int lastRank
     {
       get { return _lastRank; }
       set { _lastRank = value; }
     }
-    private int _winNum = (int)0;
+    private int _winNum = 0;
     [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"winNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int winNum
     {
       get { return _winNum; }
       set { _winNum = value; }
     }
-    private int _loseNum = (int)0;
+    private int _loseNum = 0;
     [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"loseNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int loseNum
     {
       get { return _loseNum; }
       set { _loseNum = value; }
     }
-    private int _group = (int)0;
+    private int _group = 0;
     [global::ProtoBuf.ProtoMemberAttribute(10, IsRequired = false, Name=@"group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int group
     {
       get { return _group; }
@@ -408,9 +408,9 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// string.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
-    private int _pos = (int)0;
+    private int _pos = 0;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int pos
     {
       get { return _pos; }
@@ -438,9 +438,9 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// WuLinPlayerInfo and WuLinGroupInfo, but those numbers only have meaning inside each message.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
-    private long _PId = (long)0;
+    private long _PId = 0L;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"PId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PId
     {
       get { return _PId; }
@@ -454,25 +454,25 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
       get { return _playerName; }
       set { _playerName = value; }
     }
-    private int _PLId = (int)0;
+    private int _PLId = 0;
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"PLId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int PLId
     {
       get { return _PLId; }
       set { _PLId = value; }
     }
-    private int _HPId = (int)0;
+    private int _HPId = 0;
     [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"HPId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int HPId
     {
       get { return _HPId; }
       set { _HPId = value; }
     }
-    private int _rank = (int)0;
+    private int _rank = 0;
     [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int rank
     {
       get { return _rank; }
@@ -500,9 +500,9 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// yet the two types cannot be swapped because the later fields differ in number and meaning.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
-    private long _PId = (long)0;
+    private long _PId = 0L;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"PId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PId
     {
       get { return _PId; }
@@ -516,41 +516,41 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
       get { return _playerName; }
       set { _playerName = value; }
     }
-    private int _PLId = (int)0;
+    private int _PLId = 0;
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"PLId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int PLId
     {
       get { return _PLId; }
       set { _PLId = value; }
     }
-    private int _HPId = (int)0;
+    private int _HPId = 0;
     [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"HPId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int HPId
     {
       get { return _HPId; }
       set { _HPId = value; }
     }
-    private int _winNum = (int)0;
+    private int _winNum = 0;
     [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"winNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int winNum
     {
       get { return _winNum; }
       set { _winNum = value; }
     }
-    private int _loseNum = (int)0;
+    private int _loseNum = 0;
     [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"loseNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int loseNum
     {
       get { return _loseNum; }
       set { _loseNum = value; }
     }
-    private int _lastRank = (int)0;
+    private int _lastRank = 0;
     [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, Name=@"lastRank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int lastRank
     {
       get { return _lastRank; }
@@ -569,17 +569,17 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// A bet on one player. cost is an int and is omitted when it is 0.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
-    private long _PId = (long)0;
+    private long _PId = 0L;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"PId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PId
     {
       get { return _PId; }
       set { _PId = value; }
     }
-    private int _cost = (int)0;
+    private int _cost = 0;
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"cost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int cost
     {
       get { return _cost; }
@@ -599,9 +599,9 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// changes this message's wire form.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
-    private int _pos = (int)0;
+    private int _pos = 0;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int pos
     {
       get { return _pos; }
@@ -627,9 +627,9 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// repeated fields.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
-    private long _PId = (long)0;
+    private long _PId = 0L;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"PId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PId
     {
       get { return _PId; }
@@ -643,17 +643,17 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
       get { return _playerName; }
       set { _playerName = value; }
     }
-    private int _PLId = (int)0;
+    private int _PLId = 0;
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"PLId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int PLId
     {
       get { return _PLId; }
       set { _PLId = value; }
     }
-    private int _HPId = (int)0;
+    private int _HPId = 0;
     [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"HPId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int HPId
     {
       get { return _HPId; }
@@ -666,9 +666,9 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
       get { return _attackHeros; }
     }
   
-    private int _group = (int)0;
+    private int _group = 0;
     [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int group
     {
       get { return _group; }
@@ -688,9 +688,9 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// to reproduce or replay the fight.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
-    private int _pos = (int)0;
+    private int _pos = 0;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int pos
     {
       get { return _pos; }
@@ -716,17 +716,17 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
       get { return _AttackedObject; }
       set { _AttackedObject = value; }
     }
-    private int _isWin = (int)0;
+    private int _isWin = 0;
     [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"isWin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int isWin
     {
       get { return _isWin; }
       set { _isWin = value; }
     }
-    private int _battleId = (int)0;
+    private int _battleId = 0;
     [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"battleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int battleId
     {
       get { return _battleId; }
@@ -736,9 +736,9 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// Sent as a long alongside battleId. A seed of 0 is not transmitted and reads back as 0, so 0
     /// should not carry a separate meaning.
     /// </summary>
-    private long _seed = (long)0;
+    private long _seed = 0L;
     [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"seed", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long seed
     {
       get { return _seed; }
@@ -758,9 +758,9 @@ namespace Com.Cyvenex.H1.Communication { [global::System.Serializable, global::P
     /// <summary>
     /// An int, omitted at 0. Its unit is whatever the sender uses.
     /// </summary>
-    private int _viewTime = (int)0;
+    private int _viewTime = 0;
     [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"viewTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int viewTime
     {
       get { return _viewTime; }

@@ -14,17 +14,17 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// ///<summary>运营配置邮件Id</summary>
         /// </summary>
-        private int _AMId = ((int)(0));
+        private int _AMId = 0;
         
         /// <summary>
         /// ///<summary>活动状态</summary>
         /// </summary>
-        private int _ActivityState = ((int)(0));
+        private int _ActivityState = 0;
         
         /// <summary>
         /// ///<summary>存活时间(分钟)</summary>
         /// </summary>
-        private int _AliveMinute = ((int)(0));
+        private int _AliveMinute = 0;
         
         /// <summary>
         /// ///<summary>邮件标题</summary>
@@ -50,7 +50,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>运营配置邮件Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"AMId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int AMId
         {
             get { return _AMId; }
@@ -61,7 +61,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动状态</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ActivityState", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ActivityState
         {
             get { return _ActivityState; }
@@ -72,7 +72,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>存活时间(分钟)</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"AliveMinute", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int AliveMinute
         {
             get { return _AliveMinute; }

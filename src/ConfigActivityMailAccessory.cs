@@ -14,32 +14,32 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// ///<summary>活动邮件附件配置Id</summary>
         /// </summary>
-        private int _AMAId = ((int)(0));
+        private int _AMAId = 0;
         
         /// <summary>
         /// ///<summary>活动邮件配置Id</summary>
         /// </summary>
-        private int _AMId = ((int)(0));
+        private int _AMId = 0;
         
         /// <summary>
         /// ///<summary>类别Id</summary>
         /// </summary>
-        private int _ClassId = ((int)(0));
+        private int _ClassId = 0;
         
         /// <summary>
         /// ///<summary>物品Id</summary>
         /// </summary>
-        private int _PropId = ((int)(0));
+        private int _PropId = 0;
         
         /// <summary>
         /// ///<summary>对象Id</summary>
         /// </summary>
-        private int _ObjId = ((int)(0));
+        private int _ObjId = 0;
         
         /// <summary>
         /// ///<summary>附件物品数量</summary>
         /// </summary>
-        private int _ValNum = ((int)(0));
+        private int _ValNum = 0;
         
         /// <summary>
         /// Must stay equal to DefaultValue("") for consistent round trips.
@@ -54,7 +54,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动邮件附件配置Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"AMAId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int AMAId
         {
             get { return _AMAId; }
@@ -64,7 +64,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>活动邮件配置Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"AMId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int AMId
         {
             // Parent mail link. 0 is the default and is not written, so a reader sees 0 for a row
@@ -76,7 +76,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>类别Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"ClassId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ClassId
         {
             get { return _ClassId; }
@@ -86,7 +86,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>物品Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name=@"PropId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int PropId
         {
             get { return _PropId; }
@@ -96,7 +96,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>对象Id</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired=false, Name=@"ObjId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ObjId
         {
             get { return _ObjId; }
@@ -106,7 +106,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>附件物品数量</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired=false, Name=@"ValNum", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ValNum
         {
             get { return _ValNum; }

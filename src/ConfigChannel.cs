@@ -14,7 +14,7 @@ namespace Com.Cyvenex.H1.Communication
         /// <summary>
         /// ///<summary>渠道编号</summary>
         /// </summary>
-        private int _ChannelId = ((int)(0));
+        private int _ChannelId = 0;
         
         /// <summary>
         /// ///<summary>渠道名称</summary>
@@ -35,7 +35,7 @@ namespace Com.Cyvenex.H1.Communication
         /// ///<summary>渠道编号</summary>
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ChannelId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValueAttribute(((int)(0)))]
+        [global::System.ComponentModel.DefaultValueAttribute(0)]
         public int ChannelId
         {
             get { return _ChannelId; }

@@ -79,12 +79,12 @@ namespace Com.Cyvenex.H1.Communication {
       set { _DropMoney = value; }
     }
     /// <summary>
-    /// Initialiser (float)0 equals default(float), keeping it consistent with the DefaultValue
+    /// Initialiser 0F equals default(float), keeping it consistent with the DefaultValue
     /// attribute so 0 is skipped on write and restored on read.
     /// </summary>
-    private float _HQInfluence = (float)0;
+    private float _HQInfluence = 0F;
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"HQInfluence", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
-    [global::System.ComponentModel.DefaultValue((float)0)]
+    [global::System.ComponentModel.DefaultValue(0F)]
     public float HQInfluence {
       get { return _HQInfluence; }
       set { _HQInfluence = value; }

@@ -12,35 +12,35 @@ namespace Com.Cyvenex.H1.Communication {
     /// TwosComplement in this class and the others is a plain varint, so small positive ids take
     /// one or two bytes while any negative value takes ten.
     /// </summary>
-    private long _PGId = (long)0L;
+    private long _PGId = 0L;
     /// <summary>
     /// The number 1, not the property name, identifies this field on the wire. Renumbering a
     /// member, or reusing a retired number for a member of another type, makes old and new peers
     /// misread each other. Name only matters for schema text.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"PGId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PGId {
       get { return _PGId; }
       set { _PGId = value; }
     }
-    private long _PId = (long)0L;
+    private long _PId = 0L;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"PId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PId {
       get { return _PId; }
       set { _PId = value; }
     }
-    private int _GoodsId = (int)0;
+    private int _GoodsId = 0;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"GoodsId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int GoodsId {
       get { return _GoodsId; }
       set { _GoodsId = value; }
     }
-    private int _StackNum = (int)0;
+    private int _StackNum = 0;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"StackNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int StackNum {
       get { return _StackNum; }
       set { _StackNum = value; }
@@ -56,16 +56,16 @@ namespace Com.Cyvenex.H1.Communication {
       get { return _Version; }
       set { _Version = value; }
     }
-    private long _LastGetTime = (long)0L;
+    private long _LastGetTime = 0L;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"LastGetTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long LastGetTime {
       get { return _LastGetTime; }
       set { _LastGetTime = value; }
     }
-    private int _GTId = (int)0;
+    private int _GTId = 0;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"GTId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int GTId {
       get { return _GTId; }
       set { _GTId = value; }
@@ -88,58 +88,58 @@ namespace Com.Cyvenex.H1.Communication {
   public class InstPlayerHero : global::ProtoBuf.IExtensible {
     private global::ProtoBuf.IExtension extensionObject;
     public InstPlayerHero() {}
-    private long _PHID = (long)0L;
+    private long _PHID = 0L;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"PHID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PHID {
       get { return _PHID; }
       set { _PHID = value; }
     }
-    private long _PId = (long)0L;
+    private long _PId = 0L;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"PId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PId {
       get { return _PId; }
       set { _PId = value; }
     }
-    private int _HeroId = (int)0;
+    private int _HeroId = 0;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"HeroId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int HeroId {
       get { return _HeroId; }
       set { _HeroId = value; }
     }
-    private int _StartId = (int)0;
+    private int _StartId = 0;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"StartId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int StartId {
       get { return _StartId; }
       set { _StartId = value; }
     }
-    private int _HQId = (int)0;
+    private int _HQId = 0;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"HQId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int HQId {
       get { return _HQId; }
       set { _HQId = value; }
     }
-    private int _LevelId = (int)0;
+    private int _LevelId = 0;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"LevelId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int LevelId {
       get { return _LevelId; }
       set { _LevelId = value; }
     }
-    private int _CurrentExp = (int)0;
+    private int _CurrentExp = 0;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"CurrentExp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int CurrentExp {
       get { return _CurrentExp; }
       set { _CurrentExp = value; }
     }
-    private int _FightPower = (int)0;
+    private int _FightPower = 0;
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"FightPower", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int FightPower {
       get { return _FightPower; }
       set { _FightPower = value; }
@@ -165,30 +165,30 @@ namespace Com.Cyvenex.H1.Communication {
   public class InstPlayerItemDropInfluence : global::ProtoBuf.IExtensible {
     private global::ProtoBuf.IExtension extensionObject;
     public InstPlayerItemDropInfluence() {}
-    private long _PIDIId = (long)0L;
+    private long _PIDIId = 0L;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"PIDIId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PIDIId {
       get { return _PIDIId; }
       set { _PIDIId = value; }
     }
-    private long _PId = (long)0L;
+    private long _PId = 0L;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"PId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PId {
       get { return _PId; }
       set { _PId = value; }
     }
-    private int _GoodsId = (int)0;
+    private int _GoodsId = 0;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"GoodsId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int GoodsId {
       get { return _GoodsId; }
       set { _GoodsId = value; }
     }
-    private int _InfluenceNum = (int)0;
+    private int _InfluenceNum = 0;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"InfluenceNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int InfluenceNum {
       get { return _InfluenceNum; }
       set { _InfluenceNum = value; }
@@ -213,16 +213,16 @@ namespace Com.Cyvenex.H1.Communication {
   public class InstPlayerLook : global::ProtoBuf.IExtensible {
     private global::ProtoBuf.IExtension extensionObject;
     public InstPlayerLook() {}
-    private long _PLId = (long)0L;
+    private long _PLId = 0L;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"PLId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PLId {
       get { return _PLId; }
       set { _PLId = value; }
     }
-    private long _PId = (long)0L;
+    private long _PId = 0L;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"PId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PId {
       get { return _PId; }
       set { _PId = value; }
@@ -231,30 +231,30 @@ namespace Com.Cyvenex.H1.Communication {
     /// Field 3 is a long while MId at field 4 is an int; widening MId later to long stays readable,
     /// but narrowing PMId would cut values above the int range.
     /// </summary>
-    private long _PMId = (long)0L;
+    private long _PMId = 0L;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"PMId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PMId {
       get { return _PMId; }
       set { _PMId = value; }
     }
-    private int _MId = (int)0;
+    private int _MId = 0;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"MId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int MId {
       get { return _MId; }
       set { _MId = value; }
     }
-    private long _AttackTime = (long)0L;
+    private long _AttackTime = 0L;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"AttackTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long AttackTime {
       get { return _AttackTime; }
       set { _AttackTime = value; }
     }
-    private long _FindTime = (long)0L;
+    private long _FindTime = 0L;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"FindTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long FindTime {
       get { return _FindTime; }
       set { _FindTime = value; }
@@ -279,30 +279,30 @@ namespace Com.Cyvenex.H1.Communication {
   public class InstPlayerLookDefender : global::ProtoBuf.IExtensible {
     private global::ProtoBuf.IExtension extensionObject;
     public InstPlayerLookDefender() {}
-    private long _PLDId = (long)0L;
+    private long _PLDId = 0L;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"PLDId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PLDId {
       get { return _PLDId; }
       set { _PLDId = value; }
     }
-    private long _PLId = (long)0L;
+    private long _PLId = 0L;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"PLId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PLId {
       get { return _PLId; }
       set { _PLId = value; }
     }
-    private long _PId = (long)0L;
+    private long _PId = 0L;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"PId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PId {
       get { return _PId; }
       set { _PId = value; }
     }
-    private int _MNum = (int)0;
+    private int _MNum = 0;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"MNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int MNum {
       get { return _MNum; }
       set { _MNum = value; }
@@ -318,14 +318,14 @@ namespace Com.Cyvenex.H1.Communication {
     /// it.
     /// </summary>
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"AttackedInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue((string)null)]
+    [global::System.ComponentModel.DefaultValue(null)]
     public byte[] AttackedInfo {
       get { return _AttackedInfo; }
       set { _AttackedInfo = value; }
     }
-    private int _CId = (int)0;
+    private int _CId = 0;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"CId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int CId {
       get { return _CId; }
       set { _CId = value; }
@@ -350,16 +350,16 @@ namespace Com.Cyvenex.H1.Communication {
   public class InstPlayerMailbox : global::ProtoBuf.IExtensible {
     private global::ProtoBuf.IExtension extensionObject;
     public InstPlayerMailbox() {}
-    private long _PMId = (long)0L;
+    private long _PMId = 0L;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"PMId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PMId {
       get { return _PMId; }
       set { _PMId = value; }
     }
-    private long _PId = (long)0L;
+    private long _PId = 0L;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"PId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PId {
       get { return _PId; }
       set { _PId = value; }
@@ -381,9 +381,9 @@ namespace Com.Cyvenex.H1.Communication {
       get { return _IsSystem; }
       set { _IsSystem = value; }
     }
-    private long _SendPid = (long)0L;
+    private long _SendPid = 0L;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"SendPid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long SendPid {
       get { return _SendPid; }
       set { _SendPid = value; }
@@ -395,9 +395,9 @@ namespace Com.Cyvenex.H1.Communication {
       get { return _SendName; }
       set { _SendName = value; }
     }
-    private int _MTId = (int)0;
+    private int _MTId = 0;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"MTId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int MTId {
       get { return _MTId; }
       set { _MTId = value; }
@@ -416,20 +416,20 @@ namespace Com.Cyvenex.H1.Communication {
       get { return _MailContent; }
       set { _MailContent = value; }
     }
-    private long _SendTIme = (long)0L;
+    private long _SendTIme = 0L;
     /// <summary>
     /// Field 10 keeps the name SendTIme as spelled; renaming the property does not change the wire,
     /// but the Name text would still read SendTIme in generated schema.
     /// </summary>
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"SendTIme", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long SendTIme {
       get { return _SendTIme; }
       set { _SendTIme = value; }
     }
-    private long _EndTime = (long)0L;
+    private long _EndTime = 0L;
     [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"EndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long EndTime {
       get { return _EndTime; }
       set { _EndTime = value; }
@@ -475,42 +475,42 @@ namespace Com.Cyvenex.H1.Communication {
   public class InstPlayerMailAccessory : global::ProtoBuf.IExtensible {
     private global::ProtoBuf.IExtension extensionObject;
     public InstPlayerMailAccessory() {}
-    private long _PMAId = (long)0L;
+    private long _PMAId = 0L;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"PMAId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PMAId {
       get { return _PMAId; }
       set { _PMAId = value; }
     }
-    private long _PMId = (long)0L;
+    private long _PMId = 0L;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"PMId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PMId {
       get { return _PMId; }
       set { _PMId = value; }
     }
-    private int _ClassId = (int)0;
+    private int _ClassId = 0;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"ClassId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int ClassId {
       get { return _ClassId; }
       set { _ClassId = value; }
     }
-    private int _ObjId = (int)0;
+    private int _ObjId = 0;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"ObjId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int ObjId {
       get { return _ObjId; }
       set { _ObjId = value; }
     }
-    private int _PropId = (int)0;
+    private int _PropId = 0;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"PropId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int PropId {
       get { return _PropId; }
       set { _PropId = value; }
     }
-    private float _ValNum = (float)0;
+    private float _ValNum = 0F;
     /// <summary>
     /// FixedSize stores the float as exactly four bytes whatever its value, so this field never
     /// shrinks on the wire the way the varint fields do.
@@ -559,23 +559,23 @@ namespace Com.Cyvenex.H1.Communication {
   public class InstPlayerMailState : global::ProtoBuf.IExtensible {
     private global::ProtoBuf.IExtension extensionObject;
     public InstPlayerMailState() {}
-    private long _PMSId = (long)0L;
+    private long _PMSId = 0L;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"PMSId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PMSId {
       get { return _PMSId; }
       set { _PMSId = value; }
     }
-    private long _PId = (long)0L;
+    private long _PId = 0L;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"PId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PId {
       get { return _PId; }
       set { _PId = value; }
     }
-    private long _PMId = (long)0L;
+    private long _PMId = 0L;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"PMId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PMId {
       get { return _PMId; }
       set { _PMId = value; }
@@ -621,37 +621,37 @@ namespace Com.Cyvenex.H1.Communication {
   public class InstPlayerMineral : global::ProtoBuf.IExtensible {
     private global::ProtoBuf.IExtension extensionObject;
     public InstPlayerMineral() {}
-    private long _PMId = (long)0L;
+    private long _PMId = 0L;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"PMId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PMId {
       get { return _PMId; }
       set { _PMId = value; }
     }
-    private long _PId = (long)0L;
+    private long _PId = 0L;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"PId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long PId {
       get { return _PId; }
       set { _PId = value; }
     }
-    private int _MId = (int)0;
+    private int _MId = 0;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"MId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int MId {
       get { return _MId; }
       set { _MId = value; }
     }
-    private int _MState = (int)0;
+    private int _MState = 0;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"MState", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int MState {
       get { return _MState; }
       set { _MState = value; }
     }
-    private long _OwnTime = (long)0L;
+    private long _OwnTime = 0L;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"OwnTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long OwnTime {
       get { return _OwnTime; }
       set { _OwnTime = value; }
@@ -660,9 +660,9 @@ namespace Com.Cyvenex.H1.Communication {
     /// A zero time is not sent and reads back as zero, so zero is the only value that cannot be
     /// told apart from an absent field.
     /// </summary>
-    private long _FirstDefendTime = (long)0L;
+    private long _FirstDefendTime = 0L;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"FirstDefendTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((long)0L)]
+    [global::System.ComponentModel.DefaultValue(0L)]
     public long FirstDefendTime {
       get { return _FirstDefendTime; }
       set { _FirstDefendTime = value; }

@@ -18,9 +18,9 @@ namespace Com.Cyvenex.H1.Communication {
 		/// </summary>
 		private IExtension extensionObject;
 		
-		private int _IWAId = (int)0;
+		private int _IWAId = 0;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"IWAId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int IWAId
 		{
 			get { return _IWAId; }
@@ -38,25 +38,25 @@ namespace Com.Cyvenex.H1.Communication {
 			get { return _WeekDate; }
 			set { _WeekDate = value; }
 		}
-				private long _PId = (long)0L;
+				private long _PId = 0L;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"PId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((long)0L)]
+		[global::System.ComponentModel.DefaultValue(0L)]
 		public long PId
 		{
 			get { return _PId; }
 			set { _PId = value; }
 		}
-				private int _Round = (int)0;
+				private int _Round = 0;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"Round", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int Round
 		{
 			get { return _Round; }
 			set { _Round = value; }
 		}
-				private int _GroupInfo = (int)0;
+				private int _GroupInfo = 0;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"GroupInfo", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int GroupInfo
 		{
 			get { return _GroupInfo; }
@@ -66,17 +66,17 @@ namespace Com.Cyvenex.H1.Communication {
 				/// WinNum and LoseNum are sent as given; nothing here keeps them consistent with
 				/// Round.
 				/// </summary>
-				private int _WinNum = (int)0;
+				private int _WinNum = 0;
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"WinNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int WinNum
 		{
 			get { return _WinNum; }
 			set { _WinNum = value; }
 		}
-				private int _LoseNum = (int)0;
+				private int _LoseNum = 0;
 		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"LoseNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int LoseNum
 		{
 			get { return _LoseNum; }

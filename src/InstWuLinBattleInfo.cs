@@ -18,33 +18,33 @@ namespace Com.Cyvenex.H1.Communication {
 		/// </summary>
 		private IExtension extensionObject;
 		
-		private int _IWBId = (int)0;
+		private int _IWBId = 0;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"IWBId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int IWBId
 		{
 			get { return _IWBId; }
 			set { _IWBId = value; }
 		}
-				private long _AttPid = (long)0L;
+				private long _AttPid = 0L;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"AttPid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((long)0L)]
+		[global::System.ComponentModel.DefaultValue(0L)]
 		public long AttPid
 		{
 			get { return _AttPid; }
 			set { _AttPid = value; }
 		}
-				private long _DefPid = (long)0L;
+				private long _DefPid = 0L;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"DefPid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((long)0L)]
+		[global::System.ComponentModel.DefaultValue(0L)]
 		public long DefPid
 		{
 			get { return _DefPid; }
 			set { _DefPid = value; }
 		}
-				private int _Round = (int)0;
+				private int _Round = 0;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"Round", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int Round
 		{
 			get { return _Round; }
@@ -54,17 +54,17 @@ namespace Com.Cyvenex.H1.Communication {
 				/// Sub-step inside Round; both are plain ints with zero meaning unset, so a real
 				/// zero cannot be told apart from one never sent.
 				/// </summary>
-				private int _LittleRound = (int)0;
+				private int _LittleRound = 0;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"LittleRound", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int LittleRound
 		{
 			get { return _LittleRound; }
 			set { _LittleRound = value; }
 		}
-				private int _GroupInfo = (int)0;
+				private int _GroupInfo = 0;
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"GroupInfo", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int GroupInfo
 		{
 			get { return _GroupInfo; }
@@ -74,9 +74,9 @@ namespace Com.Cyvenex.H1.Communication {
 				/// An int rather than a bool, so values other than zero and one can travel; zero is
 				/// also what an unsent field reads back as.
 				/// </summary>
-				private int _IsWin = (int)0;
+				private int _IsWin = 0;
 		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"IsWin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int IsWin
 		{
 			get { return _IsWin; }

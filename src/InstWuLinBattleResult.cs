@@ -18,9 +18,9 @@ namespace Com.Cyvenex.H1.Communication {
 		/// </summary>
 		private IExtension extensionObject;
 		
-		private int _IWBRId = (int)0;
+		private int _IWBRId = 0;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"IWBRId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int IWBRId
 		{
 			get { return _IWBRId; }
@@ -30,49 +30,49 @@ namespace Com.Cyvenex.H1.Communication {
 				/// Refers to the IWBId of a battle info record; nothing here checks that the record
 				/// exists.
 				/// </summary>
-				private int _IWBId = (int)0;
+				private int _IWBId = 0;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"IWBId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int IWBId
 		{
 			get { return _IWBId; }
 			set { _IWBId = value; }
 		}
-				private long _AttPid = (long)0L;
+				private long _AttPid = 0L;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"AttPid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((long)0L)]
+		[global::System.ComponentModel.DefaultValue(0L)]
 		public long AttPid
 		{
 			get { return _AttPid; }
 			set { _AttPid = value; }
 		}
-				private long _DefPid = (long)0L;
+				private long _DefPid = 0L;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"DefPid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((long)0L)]
+		[global::System.ComponentModel.DefaultValue(0L)]
 		public long DefPid
 		{
 			get { return _DefPid; }
 			set { _DefPid = value; }
 		}
-				private int _Round = (int)0;
+				private int _Round = 0;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"Round", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int Round
 		{
 			get { return _Round; }
 			set { _Round = value; }
 		}
-				private int _IsWin = (int)0;
+				private int _IsWin = 0;
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"IsWin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int IsWin
 		{
 			get { return _IsWin; }
 			set { _IsWin = value; }
 		}
-				private int _Pos = (int)0;
+				private int _Pos = 0;
 		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"Pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int Pos
 		{
 			get { return _Pos; }
@@ -82,9 +82,9 @@ namespace Com.Cyvenex.H1.Communication {
 				/// Carried as a long so the full seed value reaches the receiver; an unsent seed
 				/// reads back as zero, the same as a real zero seed.
 				/// </summary>
-				private long _RandomSeed = (long)0L;
+				private long _RandomSeed = 0L;
 		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"RandomSeed", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((long)0L)]
+		[global::System.ComponentModel.DefaultValue(0L)]
 		public long RandomSeed
 		{
 			get { return _RandomSeed; }
@@ -103,17 +103,17 @@ namespace Com.Cyvenex.H1.Communication {
 				/// InstWuLinHeroInfo, so values do not carry between these types without
 				/// conversion.
 				/// </summary>
-				private int _AttHeroInfo = (int)0;
+				private int _AttHeroInfo = 0;
 		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"AttHeroInfo", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int AttHeroInfo
 		{
 			get { return _AttHeroInfo; }
 			set { _AttHeroInfo = value; }
 		}
-				private int _DefHeroInfo = (int)0;
+				private int _DefHeroInfo = 0;
 		[global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"DefHeroInfo", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int DefHeroInfo
 		{
 			get { return _DefHeroInfo; }

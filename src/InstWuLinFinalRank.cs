@@ -17,9 +17,9 @@ namespace Com.Cyvenex.H1.Communication {
 		/// </summary>
 		private IExtension extensionObject;
 		
-		private int _IWFId = (int)0;
+		private int _IWFId = 0;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"IWFId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int IWFId
 		{
 			get { return _IWFId; }
@@ -33,9 +33,9 @@ namespace Com.Cyvenex.H1.Communication {
 			get { return _WeekDate; }
 			set { _WeekDate = value; }
 		}
-				private long _PId = (long)0L;
+				private long _PId = 0L;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"PId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((long)0L)]
+		[global::System.ComponentModel.DefaultValue(0L)]
 		public long PId
 		{
 			get { return _PId; }
@@ -45,9 +45,9 @@ namespace Com.Cyvenex.H1.Communication {
 				/// Zero is both the default and what an unsent field reads as, so an unranked row
 				/// and a row carrying rank zero look the same.
 				/// </summary>
-				private int _Rank = (int)0;
+				private int _Rank = 0;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"Rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int Rank
 		{
 			get { return _Rank; }

@@ -22,33 +22,33 @@ namespace Com.Cyvenex.H1.Communication {
 		/// Shares the name IWFId with InstWuLinFinalRank, but the two are separate messages and
 		/// their ids are unrelated.
 		/// </summary>
-		private int _IWFId = (int)0;
+		private int _IWFId = 0;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"IWFId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int IWFId
 		{
 			get { return _IWFId; }
 			set { _IWFId = value; }
 		}
-				private long _AttPid = (long)0L;
+				private long _AttPid = 0L;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"AttPid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((long)0L)]
+		[global::System.ComponentModel.DefaultValue(0L)]
 		public long AttPid
 		{
 			get { return _AttPid; }
 			set { _AttPid = value; }
 		}
-				private long _DefPid = (long)0L;
+				private long _DefPid = 0L;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"DefPid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((long)0L)]
+		[global::System.ComponentModel.DefaultValue(0L)]
 		public long DefPid
 		{
 			get { return _DefPid; }
 			set { _DefPid = value; }
 		}
-				private int _Round = (int)0;
+				private int _Round = 0;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"Round", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int Round
 		{
 			get { return _Round; }

@@ -17,17 +17,17 @@ namespace Com.Cyvenex.H1.Communication {
 		/// </summary>
 		private IExtension extensionObject;
 		
-		private int _IWGId = (int)0;
+		private int _IWGId = 0;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"IWGId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int IWGId
 		{
 			get { return _IWGId; }
 			set { _IWGId = value; }
 		}
-				private long _PId = (long)0L;
+				private long _PId = 0L;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"PId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((long)0L)]
+		[global::System.ComponentModel.DefaultValue(0L)]
 		public long PId
 		{
 			get { return _PId; }
@@ -36,9 +36,9 @@ namespace Com.Cyvenex.H1.Communication {
 				/// <summary>
 				/// Zero is the unset value, so a bet with no backed player sends no field 3 at all.
 				/// </summary>
-				private long _GuessPid = (long)0L;
+				private long _GuessPid = 0L;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"GuessPid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((long)0L)]
+		[global::System.ComponentModel.DefaultValue(0L)]
 		public long GuessPid
 		{
 			get { return _GuessPid; }
@@ -48,9 +48,9 @@ namespace Com.Cyvenex.H1.Communication {
 				/// An int, so cost is limited to the int range; negative values are not rejected
 				/// here and cost ten bytes on the wire.
 				/// </summary>
-				private int _Cost = (int)0;
+				private int _Cost = 0;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"Cost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int Cost
 		{
 			get { return _Cost; }

@@ -18,33 +18,33 @@ namespace Com.Cyvenex.H1.Communication {
 		/// </summary>
 		private IExtension extensionObject;
 		
-		private int _IWHId = (int)0;
+		private int _IWHId = 0;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"IWHId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int IWHId
 		{
 			get { return _IWHId; }
 			set { _IWHId = value; }
 		}
-				private long _PId = (long)0L;
+				private long _PId = 0L;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"PId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((long)0L)]
+		[global::System.ComponentModel.DefaultValue(0L)]
 		public long PId
 		{
 			get { return _PId; }
 			set { _PId = value; }
 		}
-				private int _Pos = (int)0;
+				private int _Pos = 0;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"Pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int Pos
 		{
 			get { return _Pos; }
 			set { _Pos = value; }
 		}
-				private int _Round = (int)0;
+				private int _Round = 0;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"Round", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int Round
 		{
 			get { return _Round; }
@@ -77,9 +77,9 @@ namespace Com.Cyvenex.H1.Communication {
 				/// <summary>
 				/// Zero means not confirmed or not sent; the two cannot be told apart.
 				/// </summary>
-				private long _ConfirmTime = (long)0L;
+				private long _ConfirmTime = 0L;
 		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"ConfirmTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((long)0L)]
+		[global::System.ComponentModel.DefaultValue(0L)]
 		public long ConfirmTime
 		{
 			get { return _ConfirmTime; }

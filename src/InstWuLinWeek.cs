@@ -18,9 +18,9 @@ namespace Com.Cyvenex.H1.Communication {
 		/// </summary>
 		private IExtension extensionObject;
 		
-		private int _IWWId = (int)0;
+		private int _IWWId = 0;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"IWWId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int IWWId
 		{
 			get { return _IWWId; }

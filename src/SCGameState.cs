@@ -20,7 +20,7 @@ namespace Com.Cyvenex.H1.Communication
 		/// The is-prefixed fields are ints, not bools, so any value goes on the wire; zero is the
 		/// default and is never written.
 		/// </summary>
-		private int _isShowArena = (int)0;
+		private int _isShowArena = 0;
 		[ProtoMember(1, IsRequired = false, Name=@"isShowArena", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int isShowArena
@@ -28,7 +28,7 @@ namespace Com.Cyvenex.H1.Communication
 			get { return _isShowArena; }
 			set { _isShowArena = value; }
 		}
-		private int _isShowMail = (int)0;
+		private int _isShowMail = 0;
 		[ProtoMember(2, IsRequired = false, Name=@"isShowMail", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int isShowMail
@@ -46,7 +46,7 @@ namespace Com.Cyvenex.H1.Communication
         {
             get { return _playerTask; }
 		}
-		private int _isFreeGamble = (int)0;
+		private int _isFreeGamble = 0;
 		[ProtoMember(4, IsRequired = false, Name=@"isFreeGamble", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int isFreeGamble
@@ -54,7 +54,7 @@ namespace Com.Cyvenex.H1.Communication
 			get { return _isFreeGamble; }
 			set { _isFreeGamble = value; }
 		}
-		private int _levGiftflag = (int)0;
+		private int _levGiftflag = 0;
 		[ProtoMember(5, IsRequired = false, Name=@"levGiftflag", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int levGiftflag
@@ -94,7 +94,7 @@ namespace Com.Cyvenex.H1.Communication
 		/// Field 9 is the highest number in this message, so a new field needs a number above it
 		/// that is not already in use.
 		/// </summary>
-		private int _wuLin = (int)0;
+		private int _wuLin = 0;
 		[ProtoMember(9, IsRequired = false, Name=@"wuLin", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int wuLin

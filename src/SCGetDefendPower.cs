@@ -22,7 +22,7 @@ namespace Com.Cyvenex.H1.Communication
 		/// TwosComplement writes a negative int as a ten-byte varint; zero is the default and is
 		/// left off the wire.
 		/// </summary>
-		private int _addNum = (int)0;
+		private int _addNum = 0;
 		[ProtoMember(1, IsRequired = false, Name=@"addNum", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int addNum

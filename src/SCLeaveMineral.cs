@@ -22,7 +22,7 @@ namespace Com.Cyvenex.H1.Communication
 		/// All four ints default to zero and zero is not written, so a receiver cannot tell a zero
 		/// value from an absent one.
 		/// </summary>
-		private int _classId = (int)0;
+		private int _classId = 0;
 		[ProtoMember(1, IsRequired = false, Name=@"classId", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int classId
@@ -30,7 +30,7 @@ namespace Com.Cyvenex.H1.Communication
 			get { return _classId; }
 			set { _classId = value; }
 		}
-		private int _valNum = (int)0;
+		private int _valNum = 0;
 		[ProtoMember(2, IsRequired = false, Name=@"valNum", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int valNum
@@ -38,7 +38,7 @@ namespace Com.Cyvenex.H1.Communication
 			get { return _valNum; }
 			set { _valNum = value; }
 		}
-		private int _objId = (int)0;
+		private int _objId = 0;
 		[ProtoMember(3, IsRequired = false, Name=@"objId", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int objId
@@ -46,7 +46,7 @@ namespace Com.Cyvenex.H1.Communication
 			get { return _objId; }
 			set { _objId = value; }
 		}
-		private int _propId = (int)0;
+		private int _propId = 0;
 		[ProtoMember(4, IsRequired = false, Name=@"propId", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int propId
