@@ -14,32 +14,32 @@ namespace Com.Cyvenex.H1.Communication
     {
         
         /// <summary>
-        /// ///<summary>活动奖励翻倍Id</summary>
+        /// 活动奖励翻倍Id
         /// </summary>
         private int _ADRDId = 0;
         
         /// <summary>
-        /// ///<summary>活动定义Id</summary>
+        /// 活动定义Id
         /// </summary>
         private int _ADId = 0;
         
         /// <summary>
-        /// ///<summary>类别Id</summary>
+        /// 类别Id
         /// </summary>
         private int _ClassId = 0;
         
         /// <summary>
-        /// ///<summary>对象Id</summary>
+        /// 对象Id
         /// </summary>
         private int _ObjId = 0;
         
         /// <summary>
-        /// ///<summary>物品Id</summary>
+        /// 物品Id
         /// </summary>
         private int _PropId = 0;
         
         /// <summary>
-        /// ///<summary>翻倍次数</summary>
+        /// 翻倍次数
         /// </summary>
         private int _DoubleNum = 0;
         
@@ -55,7 +55,7 @@ namespace Com.Cyvenex.H1.Communication
         private IExtension extensionObject;
 
         /// <summary>
-        /// ///<summary>活动奖励翻倍Id</summary>
+        /// 活动奖励翻倍Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ADRDId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -68,7 +68,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _ADRDId = value; }
         }
         /// <summary>
-        /// ///<summary>活动定义Id</summary>
+        /// 活动定义Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ADId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -78,7 +78,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _ADId = value; }
         }
         /// <summary>
-        /// ///<summary>类别Id</summary>
+        /// 类别Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"ClassId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -88,7 +88,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _ClassId = value; }
         }
         /// <summary>
-        /// ///<summary>对象Id</summary>
+        /// 对象Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name=@"ObjId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -98,7 +98,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _ObjId = value; }
         }
         /// <summary>
-        /// ///<summary>物品Id</summary>
+        /// 物品Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired=false, Name=@"PropId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -108,7 +108,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _PropId = value; }
         }
         /// <summary>
-        /// ///<summary>翻倍次数</summary>
+        /// 翻倍次数
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired=false, Name=@"DoubleNum", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]

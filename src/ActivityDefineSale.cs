@@ -13,17 +13,17 @@ namespace Com.Cyvenex.H1.Communication
     {
         
         /// <summary>
-        /// ///<summary>活动商品打折Id</summary>
+        /// 活动商品打折Id
         /// </summary>
         private int _ADSId = 0;
         
         /// <summary>
-        /// ///<summary>活动定义Id</summary>
+        /// 活动定义Id
         /// </summary>
         private int _ADId = 0;
         
         /// <summary>
-        /// ///<summary>打折率</summary>
+        /// 打折率
         /// </summary>
         private float _SaleNum = 0F;
         
@@ -38,7 +38,7 @@ namespace Com.Cyvenex.H1.Communication
         private IExtension extensionObject;
 
         /// <summary>
-        /// ///<summary>活动商品打折Id</summary>
+        /// 活动商品打折Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ADSId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -48,7 +48,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _ADSId = value; }
         }
         /// <summary>
-        /// ///<summary>活动定义Id</summary>
+        /// 活动定义Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ADId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -58,7 +58,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _ADId = value; }
         }
         /// <summary>
-        /// ///<summary>打折率</summary>
+        /// 打折率
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"SaleNum", DataFormat=global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute(0F)]

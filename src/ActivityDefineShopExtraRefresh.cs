@@ -13,17 +13,17 @@ namespace Com.Cyvenex.H1.Communication
     {
         
         /// <summary>
-        /// ///<summary>活动商店额外刷新Id</summary>
+        /// 活动商店额外刷新Id
         /// </summary>
         private int _ADSERId = 0;
         
         /// <summary>
-        /// ///<summary>活动定义Id</summary>
+        /// 活动定义Id
         /// </summary>
         private int _ADId = 0;
         
         /// <summary>
-        /// ///<summary>额外次数</summary>
+        /// 额外次数
         /// </summary>
         private int _ReTime = 0;
         
@@ -39,7 +39,7 @@ namespace Com.Cyvenex.H1.Communication
 
 
         /// <summary>
-        /// ///<summary>活动商店额外刷新Id</summary>
+        /// 活动商店额外刷新Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ADSERId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -50,7 +50,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>活动定义Id</summary>
+        /// 活动定义Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ADId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -61,7 +61,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>额外次数</summary>
+        /// 额外次数
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"ReTime", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]

@@ -13,37 +13,37 @@ namespace Com.Cyvenex.H1.Communication
     {
         
         /// <summary>
-        /// ///<summary>活动商店商品打折Id</summary>
+        /// 活动商店商品打折Id
         /// </summary>
         private int _ADSSId = 0;
         
         /// <summary>
-        /// ///<summary>活动定义Id</summary>
+        /// 活动定义Id
         /// </summary>
         private int _ADId = 0;
         
         /// <summary>
-        /// ///<summary>商店类型Id</summary>
+        /// 商店类型Id
         /// </summary>
         private int _GTId = 0;
         
         /// <summary>
-        /// ///<summary>商店物品Id</summary>
+        /// 商店物品Id
         /// </summary>
         private int _GQId = 0;
         
         /// <summary>
-        /// ///<summary>物品Id</summary>
+        /// 物品Id
         /// </summary>
         private int _GoodsId = 0;
         
         /// <summary>
-        /// ///<summary>折扣货币类型Id</summary>
+        /// 折扣货币类型Id
         /// </summary>
         private int _CostType = 0;
         
         /// <summary>
-        /// ///<summary>折扣</summary>
+        /// 折扣
         /// </summary>
         private float _SaleNum = 0F;
         
@@ -59,7 +59,7 @@ namespace Com.Cyvenex.H1.Communication
 
 
         /// <summary>
-        /// ///<summary>活动商店商品打折Id</summary>
+        /// 活动商店商品打折Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ADSSId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -70,7 +70,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>活动定义Id</summary>
+        /// 活动定义Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ADId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -81,7 +81,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>商店类型Id</summary>
+        /// 商店类型Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"GTId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -94,7 +94,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>商店物品Id</summary>
+        /// 商店物品Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name=@"GQId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -105,7 +105,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>物品Id</summary>
+        /// 物品Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired=false, Name=@"GoodsId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -116,7 +116,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>折扣货币类型Id</summary>
+        /// 折扣货币类型Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired=false, Name=@"CostType", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -129,7 +129,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>折扣</summary>
+        /// 折扣
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired=false, Name=@"SaleNum", DataFormat=global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute(0F)]

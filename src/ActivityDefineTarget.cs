@@ -12,22 +12,22 @@ namespace Com.Cyvenex.H1.Communication
     {
         
         /// <summary>
-        /// ///<summary>活动目标Id</summary>
+        /// 活动目标Id
         /// </summary>
         private int _ADTId = 0;
         
         /// <summary>
-        /// ///<summary>活动定义Id</summary>
+        /// 活动定义Id
         /// </summary>
         private int _ADId = 0;
         
         /// <summary>
-        /// ///<summary>目标最小值</summary>
+        /// 目标最小值
         /// </summary>
         private int _TargetMinNum = 0;
         
         /// <summary>
-        /// ///<summary>目标最大值</summary>
+        /// 目标最大值
         /// </summary>
         private int _TargetMaxNum = 0;
         
@@ -42,7 +42,7 @@ namespace Com.Cyvenex.H1.Communication
 
 
         /// <summary>
-        /// ///<summary>活动目标Id</summary>
+        /// 活动目标Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ADTId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -53,7 +53,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>活动定义Id</summary>
+        /// 活动定义Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ADId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -64,7 +64,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>目标最小值</summary>
+        /// 目标最小值
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"TargetMinNum", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -77,7 +77,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>目标最大值</summary>
+        /// 目标最大值
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name=@"TargetMaxNum", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]

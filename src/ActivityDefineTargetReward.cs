@@ -13,37 +13,37 @@ namespace Com.Cyvenex.H1.Communication
     {
         
         /// <summary>
-        /// ///<summary>活动定义奖励Id</summary>
+        /// 活动定义奖励Id
         /// </summary>
         private int _ADTRId = 0;
         
         /// <summary>
-        /// ///<summary>活动定义目标Id</summary>
+        /// 活动定义目标Id
         /// </summary>
         private int _ADTId = 0;
         
         /// <summary>
-        /// ///<summary>奖励类别Id</summary>
+        /// 奖励类别Id
         /// </summary>
         private int _RewardClassId = 0;
         
         /// <summary>
-        /// ///<summary>奖励对象Id</summary>
+        /// 奖励对象Id
         /// </summary>
         private int _RewardObjId = 0;
         
         /// <summary>
-        /// ///<summary>奖励物品Id</summary>
+        /// 奖励物品Id
         /// </summary>
         private int _RewardPropId = 0;
         
         /// <summary>
-        /// ///<summary>奖励值类型</summary>
+        /// 奖励值类型
         /// </summary>
         private string _RewardValType = "";
         
         /// <summary>
-        /// ///<summary>奖励值</summary>
+        /// 奖励值
         /// </summary>
         private float _RewardValNum = 0F;
         
@@ -57,7 +57,7 @@ namespace Com.Cyvenex.H1.Communication
         private IExtension extensionObject;
 
         /// <summary>
-        /// ///<summary>活动定义奖励Id</summary>
+        /// 活动定义奖励Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ADTRId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -67,7 +67,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _ADTRId = value; }
         }
         /// <summary>
-        /// ///<summary>活动定义目标Id</summary>
+        /// 活动定义目标Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ADTId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -79,7 +79,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _ADTId = value; }
         }
         /// <summary>
-        /// ///<summary>奖励类别Id</summary>
+        /// 奖励类别Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"RewardClassId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -89,7 +89,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _RewardClassId = value; }
         }
         /// <summary>
-        /// ///<summary>奖励对象Id</summary>
+        /// 奖励对象Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name=@"RewardObjId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -99,7 +99,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _RewardObjId = value; }
         }
         /// <summary>
-        /// ///<summary>奖励物品Id</summary>
+        /// 奖励物品Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired=false, Name=@"RewardPropId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -109,7 +109,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _RewardPropId = value; }
         }
         /// <summary>
-        /// ///<summary>奖励值类型</summary>
+        /// 奖励值类型
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired=false, Name=@"RewardValType", DataFormat=global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
@@ -119,7 +119,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _RewardValType = value; }
         }
         /// <summary>
-        /// ///<summary>奖励值</summary>
+        /// 奖励值
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired=false, Name=@"RewardValNum", DataFormat=global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute(0F)]

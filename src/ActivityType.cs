@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace Com.Cyvenex.H1.Communication
 {
     /// <summary>
-    /// ///<summary>活动类型</summary>
+    /// 活动类型
     /// </summary>
     [global::ProtoBuf.ProtoContractAttribute(Name="ActivityType")]
     [global::System.Serializable()]
@@ -12,17 +12,17 @@ namespace Com.Cyvenex.H1.Communication
     {
         
         /// <summary>
-        /// ///<summary>活动类型Id</summary>
+        /// 活动类型Id
         /// </summary>
         private int _ATId = 0;
         
         /// <summary>
-        /// ///<summary>活动类型名称</summary>
+        /// 活动类型名称
         /// </summary>
         private string _ATName = "";
         
         /// <summary>
-        /// ///<summary>静态名称</summary>
+        /// 静态名称
         /// </summary>
         private string _StaticName = "";
         
@@ -37,7 +37,7 @@ namespace Com.Cyvenex.H1.Communication
 
 
         /// <summary>
-        /// ///<summary>活动类型Id</summary>
+        /// 活动类型Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ATId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -47,7 +47,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _ATId = value; }
         }
         /// <summary>
-        /// ///<summary>活动类型名称</summary>
+        /// 活动类型名称
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ATName", DataFormat=global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
@@ -58,7 +58,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _ATName = value; }
         }
         /// <summary>
-        /// ///<summary>静态名称</summary>
+        /// 静态名称
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"StaticName", DataFormat=global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]

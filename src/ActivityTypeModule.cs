@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace Com.Cyvenex.H1.Communication
 {
     /// <summary>
-    /// ///<summary>活动类型玩法模块关系</summary>
+    /// 活动类型玩法模块关系
     /// </summary>
     [global::ProtoBuf.ProtoContractAttribute(Name="ActivityTypeModule")]
     [global::System.Serializable()]
@@ -12,17 +12,17 @@ namespace Com.Cyvenex.H1.Communication
     {
         
         /// <summary>
-        /// ///<summary>活动类型玩法模块关系Id</summary>
+        /// 活动类型玩法模块关系Id
         /// </summary>
         private int _ATMId = 0;
         
         /// <summary>
-        /// ///<summary>所属模块Id</summary>
+        /// 所属模块Id
         /// </summary>
         private int _MId = 0;
         
         /// <summary>
-        /// ///<summary>玩法类型Id</summary>
+        /// 玩法类型Id
         /// </summary>
         private int _ATId = 0;
         
@@ -37,7 +37,7 @@ namespace Com.Cyvenex.H1.Communication
 
 
         /// <summary>
-        /// ///<summary>活动类型玩法模块关系Id</summary>
+        /// 活动类型玩法模块关系Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ATMId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -48,7 +48,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>所属模块Id</summary>
+        /// 所属模块Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"MId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -59,7 +59,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>玩法类型Id</summary>
+        /// 玩法类型Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"ATId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]

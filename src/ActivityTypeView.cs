@@ -12,17 +12,17 @@ namespace Com.Cyvenex.H1.Communication
     {
         
         /// <summary>
-        /// ///<summary>活动类型界面关系Id</summary>
+        /// 活动类型界面关系Id
         /// </summary>
         private int _ATVId = 0;
         
         /// <summary>
-        /// ///<summary>玩法类型Id</summary>
+        /// 玩法类型Id
         /// </summary>
         private int _ATId = 0;
         
         /// <summary>
-        /// ///<summary>界面地址</summary>
+        /// 界面地址
         /// </summary>
         private string _ViewUrl = "";
         
@@ -37,7 +37,7 @@ namespace Com.Cyvenex.H1.Communication
 
 
         /// <summary>
-        /// ///<summary>活动类型界面关系Id</summary>
+        /// 活动类型界面关系Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ATVId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -48,7 +48,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>玩法类型Id</summary>
+        /// 玩法类型Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ATId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -59,7 +59,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>界面地址</summary>
+        /// 界面地址
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"ViewUrl", DataFormat=global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]

@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace Com.Cyvenex.H1.Communication
 {
     /// <summary>
-    /// ///<summary>活动壁纸配置</summary>
+    /// 活动壁纸配置
     /// </summary>
     [global::ProtoBuf.ProtoContractAttribute(Name="ActivityWallpaper")]
     [global::System.Serializable()]
@@ -12,22 +12,22 @@ namespace Com.Cyvenex.H1.Communication
     {
         
         /// <summary>
-        /// ///<summary>活动壁纸配置Id</summary>
+        /// 活动壁纸配置Id
         /// </summary>
         private int _AWId = 0;
         
         /// <summary>
-        /// ///<summary>名称</summary>
+        /// 名称
         /// </summary>
         private string _AWName = "";
         
         /// <summary>
-        /// ///<summary>壁纸Url</summary>
+        /// 壁纸Url
         /// </summary>
         private string _AWUrl = "";
         
         /// <summary>
-        /// ///<summary>左侧或右侧界面</summary>
+        /// 左侧或右侧界面
         /// </summary>
         private string _LeftOrRight = "";
         
@@ -42,7 +42,7 @@ namespace Com.Cyvenex.H1.Communication
 
 
         /// <summary>
-        /// ///<summary>活动壁纸配置Id</summary>
+        /// 活动壁纸配置Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"AWId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -53,7 +53,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>名称</summary>
+        /// 名称
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"AWName", DataFormat=global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
@@ -64,7 +64,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>壁纸Url</summary>
+        /// 壁纸Url
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"AWUrl", DataFormat=global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
@@ -75,7 +75,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>左侧或右侧界面</summary>
+        /// 左侧或右侧界面
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name=@"LeftOrRight", DataFormat=global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]

@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace Com.Cyvenex.H1.Communication
 {
     /// <summary>
-    /// ///<summary>运营活动邮件配置</summary>
+    /// 运营活动邮件配置
     /// </summary>
     [global::ProtoBuf.ProtoContractAttribute(Name="ConfigActivityMail")]
     [global::System.Serializable()]
@@ -12,27 +12,27 @@ namespace Com.Cyvenex.H1.Communication
     {
         
         /// <summary>
-        /// ///<summary>运营配置邮件Id</summary>
+        /// 运营配置邮件Id
         /// </summary>
         private int _AMId = 0;
         
         /// <summary>
-        /// ///<summary>活动状态</summary>
+        /// 活动状态
         /// </summary>
         private int _ActivityState = 0;
         
         /// <summary>
-        /// ///<summary>存活时间(分钟)</summary>
+        /// 存活时间(分钟)
         /// </summary>
         private int _AliveMinute = 0;
         
         /// <summary>
-        /// ///<summary>邮件标题</summary>
+        /// 邮件标题
         /// </summary>
         private string _MailTitle = "";
         
         /// <summary>
-        /// ///<summary>邮件内容</summary>
+        /// 邮件内容
         /// </summary>
         private string _MailContent = "";
         
@@ -47,7 +47,7 @@ namespace Com.Cyvenex.H1.Communication
 
 
         /// <summary>
-        /// ///<summary>运营配置邮件Id</summary>
+        /// 运营配置邮件Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"AMId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -58,7 +58,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>活动状态</summary>
+        /// 活动状态
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ActivityState", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -69,7 +69,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>存活时间(分钟)</summary>
+        /// 存活时间(分钟)
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"AliveMinute", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -80,7 +80,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>邮件标题</summary>
+        /// 邮件标题
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name=@"MailTitle", DataFormat=global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
@@ -91,7 +91,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>邮件内容</summary>
+        /// 邮件内容
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired=false, Name=@"MailContent", DataFormat=global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]

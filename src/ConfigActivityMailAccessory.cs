@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace Com.Cyvenex.H1.Communication
 {
     /// <summary>
-    /// ///<summary>活动邮件附件配置</summary>
+    /// 活动邮件附件配置
     /// </summary>
     [global::ProtoBuf.ProtoContractAttribute(Name="ConfigActivityMailAccessory")]
     [global::System.Serializable()]
@@ -12,32 +12,32 @@ namespace Com.Cyvenex.H1.Communication
     {
         
         /// <summary>
-        /// ///<summary>活动邮件附件配置Id</summary>
+        /// 活动邮件附件配置Id
         /// </summary>
         private int _AMAId = 0;
         
         /// <summary>
-        /// ///<summary>活动邮件配置Id</summary>
+        /// 活动邮件配置Id
         /// </summary>
         private int _AMId = 0;
         
         /// <summary>
-        /// ///<summary>类别Id</summary>
+        /// 类别Id
         /// </summary>
         private int _ClassId = 0;
         
         /// <summary>
-        /// ///<summary>物品Id</summary>
+        /// 物品Id
         /// </summary>
         private int _PropId = 0;
         
         /// <summary>
-        /// ///<summary>对象Id</summary>
+        /// 对象Id
         /// </summary>
         private int _ObjId = 0;
         
         /// <summary>
-        /// ///<summary>附件物品数量</summary>
+        /// 附件物品数量
         /// </summary>
         private int _ValNum = 0;
         
@@ -51,7 +51,7 @@ namespace Com.Cyvenex.H1.Communication
         private IExtension extensionObject;
 
         /// <summary>
-        /// ///<summary>活动邮件附件配置Id</summary>
+        /// 活动邮件附件配置Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"AMAId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -61,7 +61,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _AMAId = value; }
         }
         /// <summary>
-        /// ///<summary>活动邮件配置Id</summary>
+        /// 活动邮件配置Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"AMId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -73,7 +73,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _AMId = value; }
         }
         /// <summary>
-        /// ///<summary>类别Id</summary>
+        /// 类别Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"ClassId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -83,7 +83,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _ClassId = value; }
         }
         /// <summary>
-        /// ///<summary>物品Id</summary>
+        /// 物品Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name=@"PropId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -93,7 +93,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _PropId = value; }
         }
         /// <summary>
-        /// ///<summary>对象Id</summary>
+        /// 对象Id
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired=false, Name=@"ObjId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -103,7 +103,7 @@ namespace Com.Cyvenex.H1.Communication
             set { _ObjId = value; }
         }
         /// <summary>
-        /// ///<summary>附件物品数量</summary>
+        /// 附件物品数量
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired=false, Name=@"ValNum", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]

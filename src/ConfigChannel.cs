@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace Com.Cyvenex.H1.Communication
 {
     /// <summary>
-    /// ///<summary>渠道表</summary>
+    /// 渠道表
     /// </summary>
     [global::ProtoBuf.ProtoContractAttribute(Name="ConfigChannel")]
     [global::System.Serializable()]
@@ -12,12 +12,12 @@ namespace Com.Cyvenex.H1.Communication
     {
         
         /// <summary>
-        /// ///<summary>渠道编号</summary>
+        /// 渠道编号
         /// </summary>
         private int _ChannelId = 0;
         
         /// <summary>
-        /// ///<summary>渠道名称</summary>
+        /// 渠道名称
         /// </summary>
         private string _ChannelName = "";
         
@@ -32,7 +32,7 @@ namespace Com.Cyvenex.H1.Communication
 
 
         /// <summary>
-        /// ///<summary>渠道编号</summary>
+        /// 渠道编号
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name=@"ChannelId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValueAttribute(0)]
@@ -43,7 +43,7 @@ namespace Com.Cyvenex.H1.Communication
         }
 
         /// <summary>
-        /// ///<summary>渠道名称</summary>
+        /// 渠道名称
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name=@"ChannelName", DataFormat=global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
